@@ -1,0 +1,3 @@
+public class GameManeger {
+	public static int currentLevel;
+}
